@@ -1,0 +1,22 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Xml.Serialization;
+
+namespace fenviRex.allaBexOrderServices
+{
+    /// <remarks />
+    [Serializable]
+    [GeneratedCode("System.Xml", "4.6.1586.0")]
+    [XmlType(Namespace = "http://tempuri.org/")]
+    public enum enmProductRecordType
+    {
+        /// <remarks />
+        Product,
+
+        /// <remarks />
+        SimpleMenu,
+
+        /// <remarks />
+        AdvancedMenu
+    }
+}
