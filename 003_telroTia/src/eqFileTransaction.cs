@@ -199,7 +199,7 @@ namespace telroTia
         public static string CreateFilePath(string xDirectory = "", string xFileName = "")
         {
             var xChars = Path.GetInvalidFileNameChars();
-            xChars.Aggregate(xFileName, (current, c) => current.Replace(c.ToString(), string.Empty));
+            xFileName = xChars.Aggregate(xFileName, (current, c) => current.Replace(c.ToString(), string.Empty));
             return Path.Combine(xDirectory, xFileName);
         }
         /// <summary>
