@@ -8,7 +8,7 @@ namespace eqSellerClient
 {
     public class AskForUpdate : NotificationForm
     {
-        private const string cUpdatesDir = @"Updates\";
+        private static readonly string cUpdatesDir = "Updates" + System.IO.Path.DirectorySeparatorChar;
         private static AskForUpdate frAskForUpdate;
         private static UpdateControlResult AskForUpdateResult;
         private readonly string LicenceKey;
@@ -53,7 +53,7 @@ namespace eqSellerClient
             tabControl.SizeMode = TabSizeMode.Fixed;
         }
 
-        private static string UpdateFileName => cUpdatesDir + "update.bat";
+        internal static string UpdateFileName => cUpdatesDir + "update.bat";
 
         private string LocalFileName => cUpdatesDir + System.IO.Path.GetFileName(WebFileName);
 
@@ -68,6 +68,7 @@ namespace eqSellerClient
                 AskForUpdateResult = UpdateControlResult.ThenRememberUpdate;
                 frAskForUpdate.tabControl.SelectedTab = frAskForUpdate.tbThereIsUpdate;
                 frAskForUpdate.ShowDialog();
+                frAskForUpdate.Dispose();
                 return AskForUpdateResult;
             }
 
@@ -83,6 +84,7 @@ namespace eqSellerClient
                 AskForUpdateResult = UpdateControlResult.RestartLater;
                 frAskForUpdate.tabControl.SelectedTab = frAskForUpdate.tbFinishDownloading;
                 frAskForUpdate.ShowDialog();
+                frAskForUpdate.Dispose();
                 return AskForUpdateResult;
             }
 

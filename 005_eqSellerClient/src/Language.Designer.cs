@@ -104,7 +104,8 @@ namespace eqSellerClient {
         }
         
         /// <summary>
-        ///   「%1\nがダウンロードできます。」 に類似した型指定済み文字列を検索します。
+        ///   「{0}
+        ///がダウンロードできます。」 に類似した型指定済み文字列を検索します。
         /// </summary>
         internal static string ThereIsNewUpdate {
             get {
