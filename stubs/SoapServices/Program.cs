@@ -23,8 +23,9 @@ var LNewVersion = Version.Parse(args[4]);
 string LVersionName = args[5];
 int LProductVersionID = int.Parse(args[6]);
 string LZipName = "update-" + args[4] + ".zip";
-string LZip = Path.Combine(Path.GetTempPath(), "soapservices-" + Guid.NewGuid().ToString("N") + ".zip");
-ZipFile.CreateFromDirectory(args[3], LZip);
+var LZipStream = new MemoryStream();
+ZipFile.CreateFromDirectory(args[3], LZipStream);
+byte[] LZip = LZipStream.ToArray();
 byte[] LReleaseNote = File.ReadAllBytes(args[7]);
 
 var LTokens = new HashSet<string>();
@@ -97,13 +98,12 @@ void SellerService(string xName, dynamic xRequest, dynamic xResponse)
     }
 }
 
-void Soap(HttpListenerContext xContext, string xNamespace, Action<string, object, object> xService)
+void Soap(HttpListenerContext xContext, Type xContract, Action<string, object, object> xService)
 {
     string LAction = (xContext.Request.Headers["SOAPAction"] ?? "").Trim('"');
     string LName = LAction.Substring(LAction.LastIndexOf('/') + 1);
-    var LAssembly = xNamespace == "eqSellerClient.LicenceServ." ? typeof(Seller.fenroBexSellerServicesSoap).Assembly : typeof(Order.allaBexOrderServicesSoap).Assembly;
-    Type LRequestType = LAssembly.GetType(xNamespace + LName + "Request", true);
-    Type LResponseType = LAssembly.GetType(xNamespace + LName + "Response", true);
+    Type LRequestType = xContract.Assembly.GetType(xContract.Namespace + "." + LName + "Request", true);
+    Type LResponseType = xContract.Assembly.GetType(xContract.Namespace + "." + LName + "Response", true);
     var LMessage = Message.CreateMessage(XmlReader.Create(xContext.Request.InputStream), int.MaxValue, MessageVersion.Soap11);
     object LRequest = TypedMessageConverter.Create(LRequestType, LAction, new XmlSerializerFormatAttribute()).FromMessage(LMessage);
     object LResponse = Activator.CreateInstance(LResponseType);
@@ -126,11 +126,11 @@ while (true)
     try
     {
         if (LPath.StartsWith("/OrderService"))
-            Soap(LContext, "fenviRex.allaBexOrderServices.", OrderService);
+            Soap(LContext, typeof(Order.allaBexOrderServicesSoap), OrderService);
         else if (LPath.StartsWith("/SellerService"))
-            Soap(LContext, "eqSellerClient.LicenceServ.", SellerService);
+            Soap(LContext, typeof(Seller.fenroBexSellerServicesSoap), SellerService);
         else if (LPath.EndsWith("/" + LZipName))
-            LContext.Response.OutputStream.Write(File.ReadAllBytes(LZip));
+            LContext.Response.OutputStream.Write(LZip);
         else if (LPath.EndsWith("/Default.aspx"))
         {
             LContext.Response.ContentType = "text/html; charset=utf-8";
