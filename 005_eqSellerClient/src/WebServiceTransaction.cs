@@ -1,4 +1,6 @@
+using System;
 using System.IO;
+using System.Threading;
 using eqSellerClient.LicenceServ;
 
 namespace eqSellerClient
@@ -14,7 +16,7 @@ namespace eqSellerClient
         public void DontAskAgainThisUpdate(string xLicenceKey, int xProductVersionID)
         {
             obdeNoWebServiceHeader LHeader = null;
-            Client.DontAskAgainThisUpdate(ref LHeader, xLicenceKey, xProductVersionID);
+            OutsideCallersContext(() => Client.DontAskAgainThisUpdate(ref LHeader, xLicenceKey, xProductVersionID));
         }
 
         /// <summary>
@@ -32,14 +34,30 @@ namespace eqSellerClient
             bool LIsUpdatable = false;
             string LDirectoryName = "", LFileName = "", LVersionName = "";
             int LProductVersionID = 0;
-            Client.UpdateControl(ref LHeader, xLicenceKey, xLanguage, xVersionKey, ref LIsUpdatable, ref LDirectoryName, ref LFileName,
-                ref LVersionName, ref LProductVersionID);
+            OutsideCallersContext(() => Client.UpdateControl(ref LHeader, xLicenceKey, xLanguage, xVersionKey, ref LIsUpdatable,
+                ref LDirectoryName, ref LFileName, ref LVersionName, ref LProductVersionID));
             if (LIsUpdatable)
             {
                 return AskForUpdate.ThereIsUpdate(xLicenceKey, xLanguage, xVersionKey, LVersionName, LProductVersionID, LDirectoryName, LFileName);
             }
 
             return UpdateControlResult.None;
+        }
+
+        // Mono's web client posts its answer to the calling thread's SynchronizationContext; on a form's thread,
+        // which waits in the call, it would wait out the timeout. So each call is made outside that context.
+        private static void OutsideCallersContext(Action xCall)
+        {
+            SynchronizationContext LContext = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(null);
+            try
+            {
+                xCall();
+            }
+            finally
+            {
+                SynchronizationContext.SetSynchronizationContext(LContext);
+            }
         }
 
         protected override void Dispose(bool disposing)

@@ -39,26 +39,9 @@ namespace Net48Tests
 
         private static Control Find(Form xForm, string xName) => xForm.Controls.Find(xName, true).Single();
 
-        private static object ClickOn(Form xForm, string xLabel) =>
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Find(xForm, xLabel), new object[] { EventArgs.Empty });
-
-        private static void Click(Form xForm, string xLabel) => OnForm(xForm, () => ClickOn(xForm, xLabel));
-
-        // Mono's web clients, waiting on a thread whose context is a form's, can post their own answer to that
-        // thread and wait for ever when the answer is not there at once; .NET Framework's do not. So each call
-        // to the stand-in is made outside that context (a form's thread keeps it after the form has closed).
-        private static T OutsideFormContext<T>(Func<T> xCall)
+        private static void Click(Form xForm, string xLabel)
         {
-            SynchronizationContext LContext = SynchronizationContext.Current;
-            SynchronizationContext.SetSynchronizationContext(null);
-            try
-            {
-                return xCall();
-            }
-            finally
-            {
-                SynchronizationContext.SetSynchronizationContext(LContext);
-            }
+            OnForm(xForm, () => typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Find(xForm, xLabel), new object[] { EventArgs.Empty }));
         }
 
         private static string SelectedPage(Form xForm) => OnForm(xForm, () => ((TabControl)Find(xForm, "tabControl")).SelectedTab.Name);
@@ -88,7 +71,7 @@ namespace Net48Tests
             UpdateControlResult LResult;
             using (var LService = new WebServiceTransaction())
             {
-                LResult = OutsideFormContext(() => LService.UpdateControl(xLicenceKey, "ja", "1.0.0"));
+                LResult = LService.UpdateControl(xLicenceKey, "ja", "1.0.0");
             }
             LUser.Wait();
             return LResult;
@@ -133,10 +116,11 @@ namespace Net48Tests
         public void DontAskAgainIsToldToTheService()
         {
             string LKey = NewKey();
-            UpdateControl(LKey, f => OnForm(f, () => OutsideFormContext(() => ClickOn(f, "lblDontAskAgainThisUpdate"))));
+            // The click and the second check are made on the dialog's thread, which keeps the form's context.
+            UpdateControl(LKey, f => Click(f, "lblDontAskAgainThisUpdate"));
             using (var LService = new WebServiceTransaction())
             {
-                Assert.Equal(UpdateControlResult.None, OutsideFormContext(() => LService.UpdateControl(LKey, "ja", "1.0.0")));
+                Assert.Equal(UpdateControlResult.None, LService.UpdateControl(LKey, "ja", "1.0.0"));
             }
         }
 
@@ -152,10 +136,10 @@ namespace Net48Tests
             UpdateControl(LKey, f =>
             {
                 Click(f, "lblShowReleaseNote1");
+                Assert.Contains("Version 2.0.0", new WebClient().DownloadString(LAddress));
                 Click(f, "lblThenRememberUpdate");
             });
             WaitFor(() => File.Exists(Browser + "/opened"));
-            Assert.Contains("Version 2.0.0", OutsideFormContext(() => new WebClient().DownloadString(LAddress)));
         }
 
         [Fact]
@@ -178,7 +162,9 @@ namespace Net48Tests
         [Fact]
         public void LicenceCallsAreRefused()
         {
-            SynchronizationContext.SetSynchronizationContext(null); // as in OutsideFormContext
+            // The generated client, unlike WebServiceTransaction, calls in the thread's context, which a dialog
+            // shown on this thread leaves a form's.
+            SynchronizationContext.SetSynchronizationContext(null);
             using (var LClient = new fenroBexSellerServicesSoapClient())
             {
                 var LHeader = new obdeNoWebServiceHeader { UserName = "shop", Password = "secret" };
