@@ -146,6 +146,41 @@ namespace Net10Tests
         }
 
         [Fact]
+        public async Task PackWithoutTheNameSendsABlankName()
+        {
+            using var LCable = new Cable();
+            using var LEncrypt = new fenroBex.eqEncryptDC();
+            string LPack = string.Join(";!;", "ZVT", LCable.A, "9600", "8", "NONE", "1", "W", "001250");
+            var LPeer = Task.Run(() =>
+            {
+                string LRecord04 = Text(LCable.Read(26));
+                LCable.Send(STX + "11" + ESC + "0");
+                return LRecord04;
+            });
+            ScalesGuid.ZVTGuid.ReadWeight(LEncrypt.EncryptionData(LPack, true), out int LRes);
+            Assert.Equal(-110, LRes);
+            Assert.Equal(EOT + STX + "04" + ESC + "001250" + ESC + "             " + ETX, await LPeer);
+        }
+
+        [Fact]
+        public void SilentScaleLeavesThePortClosed()
+        {
+            using var LCable = new Cable();
+            Assert.Throws<TimeoutException>(() => ReadWeight(LCable.A));
+            string LPts = new FileInfo(LCable.A).ResolveLinkTarget(true).FullName;
+            Assert.DoesNotContain(LPts, Directory.GetFiles("/proc/self/fd").Select(f => new FileInfo(f).LinkTarget));
+        }
+
+        [Theory]
+        [InlineData("<<;ZV;>>", "ZV")]
+        [InlineData("ZVT", "ZVT")]
+        public void OnlyFieldIsParsedWhole(string xSource, string xField)
+        {
+            using var LParser = new fenroBex.eqParser();
+            Assert.Equal(xField, LParser.ParseData(xSource, 0));
+        }
+
+        [Fact]
         public void PackErrorsComeBeforeThePortOpens()
         {
             Assert.Equal(-2, ReadWeight("/nonexistent", "12x450"));

@@ -112,7 +112,8 @@ namespace LibScales
                         break;
                 }
                 // Every ReadByte below throws TimeoutException if the scale sends nothing for one
-                // second. Nothing in this class catches it, so it leaves ReadWeight.
+                // second. Nothing in this class catches it, so it leaves ReadWeight, which closes
+                // the port first.
                 serialPort1.ReadTimeout = 1000;
                 serialPort1.Open();
                 LogYaz(prPortName + " Port Acildi....");
@@ -558,17 +559,24 @@ namespace LibScales
             if (serialPort1.IsOpen)
             {
                 gWeighResult = 0;
-                // At most 10 rounds of record 04, each of which may run several nested exchanges.
-                // The loop stops at the first nonzero result.
-                while (gWeighResult == 0 && ReadCounter < 10)
+                try
                 {
-                    LogYaz("Terazi ReadWeight Başlatıldı....");
-                    SendRecord04();
-                    ReadCounter++;
+                    // At most 10 rounds of record 04, each of which may run several nested exchanges.
+                    // The loop stops at the first nonzero result.
+                    while (gWeighResult == 0 && ReadCounter < 10)
+                    {
+                        LogYaz("Terazi ReadWeight Başlatıldı....");
+                        SendRecord04();
+                        ReadCounter++;
+                    }
                 }
-                // The SerialPort is disposed here, so this instance serves one reading only.
-                serialPort1.Close();
-                serialPort1.Dispose();
+                finally
+                {
+                    // The SerialPort is disposed here, also when an exchange throws, so this
+                    // instance serves one reading only.
+                    serialPort1.Close();
+                    serialPort1.Dispose();
+                }
             }
 
             return gWeighResult;

@@ -35,7 +35,7 @@ namespace fenroBex
 
             int p_col_cnt = 0;
 
-            // Sentinel characters mark the end and keep most look-ahead substrings in range.
+            // Sentinel characters mark the end and keep the look-ahead substrings in range.
             source += @"ÿÿÿ";
 
             strs = "";
@@ -48,7 +48,7 @@ namespace fenroBex
                     start_pos = 3;
                 }
 
-                for (int i = start_pos; i <= (source.Length - 2); i++)
+                for (int i = start_pos; i <= (source.Length - 3); i++)
                 {
                     if (source.Substring(i, 3) == ";!;")
                     {
@@ -67,6 +67,8 @@ namespace fenroBex
                             }
                             else
                             {
+                                // The character after the one taken: column 0 takes at i, the others at i + 2.
+                                int next_pos = (column == 0) ? i + 1 : i + 3;
                                 if (column == 0)
                                     strs += source.Substring(i, 1);
                                 else
@@ -75,13 +77,13 @@ namespace fenroBex
                                         strs += source.Substring(i + 2, 1);
                                 }
 
-                                if (source.Substring(i + 3, 3) == ";>>")
+                                if (source.Substring(next_pos, 3) == ";>>")
                                 {
                                     return strs;
                                 }
                                 else
                                 {
-                                    if (source.Substring(i + 3, 2) == @"ÿÿ")
+                                    if (source.Substring(next_pos, 2) == @"ÿÿ")
                                     {
                                         return strs;
                                     }
