@@ -30,7 +30,7 @@ namespace telroTia
                 {
                     len = 3;
                 }
-                for (int x = len; x <= source.Length - 2; x++)
+                for (int x = len; x <= source.Length - 3; x++)
                 {
                     if (source.Substring(x, 3) == ";!;")
                     {
@@ -55,8 +55,10 @@ namespace telroTia
                             }
                         }
 
-                        if (source.Substring(x + 3, 3) == ";>>") { return Temp; }
-                        if (source.Substring(x + 3, 2) == "ÿÿ") { return Temp; }
+                        // The character after the one taken: column 0 takes at x, the others at x + 2.
+                        int next = (column == 0) ? x + 1 : x + 3;
+                        if (source.Substring(next, 3) == ";>>") { return Temp; }
+                        if (source.Substring(next, 2) == "ÿÿ") { return Temp; }
                     }
 
                 }
