@@ -100,7 +100,7 @@ namespace telroTia
 
         public static void CreateDirectory(string xFileName)
         {
-            string xFolderName = Directory.CreateDirectory(Path.GetDirectoryName(xFileName)).Name;
+            string xFolderName = Directory.CreateDirectory(Path.GetDirectoryName(xFileName)).FullName;
             if (!Directory.Exists(xFolderName))
             {
                 Directory.CreateDirectory(xFolderName);
@@ -211,10 +211,14 @@ namespace telroTia
         /// <returns>Dosya Ismini return eder</returns>
         public static string Byte2ImageFile(byte[] xFile, string xDirectory = "", string xFileName = "")
         {
-            var xImage = System.Drawing.Image.FromStream(new MemoryStream(xFile));
-            xFileName = eqFileTransaction.CreateFileName(xImage.RawFormat, xFileName);
-            xImage.Save(eqFileTransaction.CreateFilePath(xDirectory, xFileName));
-            return xFileName;
+            using (var xStream = new MemoryStream(xFile))
+            using (var xImage = System.Drawing.Image.FromStream(xStream))
+            {
+                xFileName = eqFileTransaction.CreateFileName(xImage.RawFormat, xFileName);
+                string xFilePath = eqFileTransaction.CreateFilePath(xDirectory, xFileName);
+                xImage.Save(xFilePath);
+                return Path.GetFileName(xFilePath);
+            }
         }
 
         public static void DownloadFile(string xSource, string xDestination, DownloadProgressChangedEventHandler xDownloadProgressEvent = null,

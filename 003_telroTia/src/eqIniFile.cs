@@ -13,6 +13,7 @@ namespace telroTia
             string xValue = eqFileTransaction.ReadFile(xFileName, xEncryptType, xEncryptionPasword);
 
             Dictionary<string, string> section = new Dictionary<string, string>(StringComparer.InvariantCultureIgnoreCase);
+            ini[""] = section;
             foreach (var line in from t in xValue.Split(new[] { "\n" }, StringSplitOptions.RemoveEmptyEntries) where !string.IsNullOrEmpty(t) select t.Trim())
             {
                 if (line.StartsWith(";"))
@@ -31,7 +32,7 @@ namespace telroTia
                     section[line] = "";
                     continue;
                 }
-                section[line.Substring(0, index)] = line.Substring(index + 1);
+                section[line.Substring(0, index).Trim()] = line.Substring(index + 1).Trim();
             }
         }
 

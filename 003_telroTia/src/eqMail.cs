@@ -15,9 +15,12 @@ namespace telroTia
         public static void SendMail(string xTO, string xCC, string xBCC, string xSubject, string xBody, SmtpClient xClient = null, MailAddress xFrom = null,
                                     bool xIsBodyHtml = true, params eqMailAttachment[] xAttachment)
         {
+            SmtpClient xOwnClient = null;
             if (xClient == null)
             {
-                eqMail.SmtpClient(out xClient, out xFrom);
+                eqMail.SmtpClient(out xClient, out MailAddress xSettingsFrom);
+                xOwnClient = xClient;
+                xFrom = xFrom ?? xSettingsFrom;
             }
             else if (xFrom == null)
             {
@@ -25,6 +28,7 @@ namespace telroTia
             }
             if (xClient != null && xFrom != null && ((xTO ?? "") != "" || (xCC ?? "") != "" || (xBCC ?? "") != ""))
             {
+                using (xOwnClient)
                 using (MailMessage message = new MailMessage())
                 {
 

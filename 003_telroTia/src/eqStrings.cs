@@ -17,7 +17,7 @@ namespace telroTia
                 }
                 xValue1 += xValue.Substring(i, xGroupSize) + xPayps;
             }
-            xValue1 = xValue1.Substring(0, xValue1.Length - 1);
+            xValue1 = xValue1.Substring(0, Math.Max(0, xValue1.Length - xPayps.Length));
             return xValue1;
         }
 

@@ -107,8 +107,8 @@ namespace Net48Tests
                 LBitmap.Save(LStream, ImageFormat.Png);
                 LPng = LStream.ToArray();
             }
-            string LName = eqFileTransaction.Byte2ImageFile(LPng, LFolder, "picture");
-            Assert.Equal("picture.png", LName);
+            string LName = eqFileTransaction.Byte2ImageFile(LPng, LFolder, "picture 1/2");
+            Assert.Equal("picture 12.png", LName);
             using (var LImage = Image.FromFile(Path.Combine(LFolder, LName)))
             {
                 Assert.Equal(new Size(3, 2), LImage.Size);
@@ -209,6 +209,10 @@ namespace Net48Tests
             Assert.Contains("backend@localhost", LMail);
             Assert.Contains("Body text", LMail);
             Assert.Contains("bill.txt", LMail);
+
+            string LOwnSender = "Sender " + Guid.NewGuid().ToString("N");
+            eqMail.SendMail("to@example.com", null, null, LOwnSender, "x", null, new MailAddress("shop@localhost", "Shop"));
+            Assert.Contains("From: \"Shop\" <shop@localhost>", ReadMail(LOwnSender));
         }
 
         [Fact]
