@@ -159,6 +159,14 @@ namespace eqSellerClient
 
         private void DownloadFileCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
+            if (e.Error != null || e.Cancelled)
+            {
+                //ダウンロード失敗：最初の選択肢に戻す
+                lblThenRememberUpdate.Enabled = true;
+                lblDontAskAgainThisUpdate.Enabled = true;
+                prDownloadStatus.Visible = false;
+                return;
+            }
             eqFileTransaction.DecompressFile(LocalFileName, cUpdatesDir, true, true);
             tabControl.SelectedTab = tbFinishDownloading;
         }
@@ -170,7 +178,10 @@ namespace eqSellerClient
 
         private void lblRestartNow_Click(object sender, EventArgs e)
         {
-            Restart();
+            if (Restart())
+            {
+                Application.Exit();
+            }
         }
 
         private void lblRestartLater_Click(object sender, EventArgs e)

@@ -113,6 +113,20 @@ namespace Net48Tests
         }
 
         [Fact]
+        public void FailedDownloadGoesBackToTheChoices()
+        {
+            // A folder where the zip is to be written makes the download fail.
+            Directory.CreateDirectory("Updates/update-2.0.0.zip");
+            Assert.Equal(UpdateControlResult.ThenRememberUpdate, UpdateControl(NewKey(), f =>
+            {
+                Click(f, "lblUpdateNow");
+                WaitFor(() => OnForm(f, () => Find(f, "lblThenRememberUpdate").Enabled));
+                Assert.Equal("tbThereIsUpdate", SelectedPage(f));
+                Click(f, "lblThenRememberUpdate");
+            }));
+        }
+
+        [Fact]
         public void DontAskAgainIsToldToTheService()
         {
             string LKey = NewKey();
@@ -153,7 +167,7 @@ namespace Net48Tests
             {
                 Assert.Equal("tbFinishDownloading", SelectedPage(f));
                 Click(f, "lblRestartNow");
-                Click(f, "lblRestartLater");
+                WaitFor(() => f.IsDisposed);
             }));
             WaitFor(() => File.Exists("Updates/restarted"));
             Assert.Equal(Path.GetFileName(Application.ExecutablePath), File.ReadAllText("Updates/restarted").Trim());
