@@ -65,10 +65,12 @@ namespace Net10Tests
     {
         private const string EOT = "\u0004", STX = "\u0002", ETX = "\u0003", ENQ = "\u0005", ACK = "\u0006", NAK = "\u0015", SOH = "\u0001", ESC = "\u001b";
 
-        private static int ReadWeight(string xPort, string xPrice = "001250", string xBaudRate = "9600")
+        // Without the name, the pack ends after the price (fields 8 and 9 left out).
+        private static int ReadWeight(string xPort, string xPrice = "001250", string xBaudRate = "9600", bool xWithName = true)
         {
             using var LEncrypt = new fenroBex.eqEncryptDC();
-            string LPack = string.Join(";!;", "ZVT", xPort, xBaudRate, "8", "NONE", "1", "W", xPrice, "", "Apples");
+            string[] LFields = { "ZVT", xPort, xBaudRate, "8", "NONE", "1", "W", xPrice, "", "Apples" };
+            string LPack = string.Join(";!;", LFields, 0, xWithName ? 10 : 8);
             ScalesGuid.ZVTGuid.ReadWeight(LEncrypt.EncryptionData(LPack, true), out int LRes);
             return LRes;
         }
@@ -95,8 +97,10 @@ namespace Net10Tests
             Assert.Contains("DecodeRecord09 Result : " + int.Parse(xStatus) + ", gWeighResult : " + xCode, File.ReadAllText("log.txt"));
         }
 
-        [Fact]
-        public async Task Record11WithZeroEndsTheReading()
+        [Theory]
+        [InlineData(true, "Apples       ")]
+        [InlineData(false, "             ")]
+        public async Task Record11WithZeroEndsTheReading(bool xWithName, string xSentName)
         {
             using var LCable = new Cable();
             var LPeer = Task.Run(() =>
@@ -105,8 +109,8 @@ namespace Net10Tests
                 LCable.Send(STX + "11" + ESC + "0");
                 return LRecord04 + Text(LCable.Read(1));
             });
-            Assert.Equal(-110, ReadWeight(LCable.A));
-            Assert.Equal(EOT + STX + "04" + ESC + "001250" + ESC + "Apples       " + ETX + EOT, await LPeer);
+            Assert.Equal(-110, ReadWeight(LCable.A, xWithName: xWithName));
+            Assert.Equal(EOT + STX + "04" + ESC + "001250" + ESC + xSentName + ETX + EOT, await LPeer);
         }
 
         [Fact]
@@ -143,23 +147,6 @@ namespace Net10Tests
             });
             Assert.Equal(7, ReadWeight(LCable.A));
             Assert.Equal(EOT + STX + "10" + ESC + "7114" + "6F33" + ETX, await LPeer);
-        }
-
-        [Fact]
-        public async Task PackWithoutTheNameSendsABlankName()
-        {
-            using var LCable = new Cable();
-            using var LEncrypt = new fenroBex.eqEncryptDC();
-            string LPack = string.Join(";!;", "ZVT", LCable.A, "9600", "8", "NONE", "1", "W", "001250");
-            var LPeer = Task.Run(() =>
-            {
-                string LRecord04 = Text(LCable.Read(26));
-                LCable.Send(STX + "11" + ESC + "0");
-                return LRecord04;
-            });
-            ScalesGuid.ZVTGuid.ReadWeight(LEncrypt.EncryptionData(LPack, true), out int LRes);
-            Assert.Equal(-110, LRes);
-            Assert.Equal(EOT + STX + "04" + ESC + "001250" + ESC + "             " + ETX, await LPeer);
         }
 
         [Fact]
