@@ -9,8 +9,7 @@ namespace telroTia
         public static int ConfigurationAppSettingsInt(string xKey) { return eqNumber.Int(ConfigurationAppSettings(xKey)); }
         public static bool ConfigurationAppSettingsBool(string xKey)
         {
-            var x1 = ConfigurationAppSettings(xKey);
-            return (eqBoolean.GetBool(x1 ?? ""));
+            return eqBoolean.GetBool(ConfigurationAppSettings(xKey) ?? "");
         }
     }
 }

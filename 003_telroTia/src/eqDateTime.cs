@@ -6,9 +6,9 @@ namespace telroTia
     {
         public static DateTime GetDateTime(object xValue)
         {
-            DateTime x1;
-            DateTime.TryParse(xValue?.ToString() ?? "", out x1);
-            return x1;
+            DateTime xDateTime;
+            DateTime.TryParse(xValue?.ToString() ?? "", out xDateTime);
+            return xDateTime;
         }
     }
 }

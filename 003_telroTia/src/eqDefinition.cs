@@ -162,17 +162,17 @@ namespace telroTia
 
         public static AuthorityLevel GetMaxAuthorityLevel(string xValue)
         {
-            string[] z1 = xValue.Split(Payp);
-            AuthorityLevel x1 = AuthorityLevel.Unauthorized;
-            foreach (var v1 in z1)
+            string[] xLevels = xValue.Split(Payp);
+            AuthorityLevel xMaxLevel = AuthorityLevel.Unauthorized;
+            foreach (var xLevel in xLevels)
             {
-                if (v1 != "")
+                if (xLevel != "")
                 {
-                    var t2 = eqEnum.ToEnum<AuthorityLevel>(v1);
-                    if (t2 > x1) { x1 = t2; }
+                    var xAuthorityLevel = eqEnum.ToEnum<AuthorityLevel>(xLevel);
+                    if (xAuthorityLevel > xMaxLevel) { xMaxLevel = xAuthorityLevel; }
                 }
             }
-            return x1;
+            return xMaxLevel;
         }
 
         public enum OrderType

@@ -45,55 +45,55 @@ namespace telroTia
         }
         public static string DecryptString(string xValue, string xEncryptionPasword)
         {
-            string xValue1 = "";
+            string xPlainText = "";
             if ((xValue ?? "") != "")
             {
                 var xInitVectorBytes = System.Text.Encoding.ASCII.GetBytes(initVector);
-                byte[] xValue1Bytes = Convert.FromBase64String(xValue ?? "");
+                byte[] xCipherTextBytes = Convert.FromBase64String(xValue ?? "");
                 var xKeyBytes = new PasswordDeriveBytes(xEncryptionPasword, null).GetBytes(keysize / 8);
                 var xSymmetricKey = new RijndaelManaged { Mode = CipherMode.CBC };
                 var xDecryptor = xSymmetricKey.CreateDecryptor(xKeyBytes, xInitVectorBytes);
-                var xMemoryStream = new MemoryStream(xValue1Bytes);
+                var xMemoryStream = new MemoryStream(xCipherTextBytes);
                 var xCryptoStream = new CryptoStream(xMemoryStream, xDecryptor, CryptoStreamMode.Read);
-                var xPlainTextBytes = new byte[xValue1Bytes.Length];
+                var xPlainTextBytes = new byte[xCipherTextBytes.Length];
                 var xDecryptedByteCount = xCryptoStream.Read(xPlainTextBytes, 0, xPlainTextBytes.Length);
                 xMemoryStream.Close();
                 xCryptoStream.Close();
-                xValue1 = System.Text.Encoding.UTF8.GetString(xPlainTextBytes, 0, xDecryptedByteCount);
+                xPlainText = System.Text.Encoding.UTF8.GetString(xPlainTextBytes, 0, xDecryptedByteCount);
             }
-            return xValue1;
+            return xPlainText;
         }
 
         public static string EncryptString(eqDefinition.EncryptType xEncryptType, string xValue, string xEncryptionPasword = "")
         {
-            string xValue2 = xValue;
+            string xResult = xValue;
 
             if (xEncryptType == eqDefinition.EncryptType.DCDelphi)
             {
-                var x1 = new eqEncryptDC();
-                xValue2 = x1.EncryptionData(xValue, true, 0);
+                var xEncryptDC = new eqEncryptDC();
+                xResult = xEncryptDC.EncryptionData(xValue, true, 0);
             }
             else if (xEncryptType == eqDefinition.EncryptType.NET)
             {
-                xValue2 = eqEncrypt.EncryptString(xValue, xEncryptionPasword);
+                xResult = eqEncrypt.EncryptString(xValue, xEncryptionPasword);
             }
-            return xValue2;
+            return xResult;
         }
 
         public static string DecryptString(eqDefinition.EncryptType xEncryptType, string xValue, string xEncryptionPasword = "")
         {
-            string xValue2 = xValue;
+            string xResult = xValue;
 
             if (xEncryptType == eqDefinition.EncryptType.DCDelphi)
             {
-                var x1 = new eqEncryptDC();
-                xValue2 = x1.EncryptionData(xValue, false, 0);
+                var xEncryptDC = new eqEncryptDC();
+                xResult = xEncryptDC.EncryptionData(xValue, false, 0);
             }
             else if (xEncryptType == eqDefinition.EncryptType.NET)
             {
-                xValue2 = eqEncrypt.DecryptString(xValue, xEncryptionPasword);
+                xResult = eqEncrypt.DecryptString(xValue, xEncryptionPasword);
             }
-            return xValue2;
+            return xResult;
         }
 
     }

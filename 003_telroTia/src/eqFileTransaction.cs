@@ -58,8 +58,7 @@ namespace telroTia
             {
                 if (File.Exists(xFileName) == false)
                 {
-                    var xFileStream = File.Create(xFileName);
-                    xFileStream.Dispose();
+                    File.Create(xFileName).Dispose();
                 }
             }
             if (xFileName != "")
@@ -192,8 +191,7 @@ namespace telroTia
         /// <returns></returns>
         public static string CreateFileName(string xFileName)
         {
-            string xFileName1 = Path.GetExtension(xFileName);
-            return System.Guid.NewGuid().ToString() + xFileName1;
+            return System.Guid.NewGuid().ToString() + Path.GetExtension(xFileName);
         }
 
         public static string CreateFilePath(string xDirectory = "", string xFileName = "")
@@ -228,7 +226,6 @@ namespace telroTia
             {
                 client.DownloadProgressChanged += xDownloadProgressEvent;
                 client.DownloadFileCompleted += xDownloadComplete;
-                string path = Directory.CreateDirectory(Path.GetDirectoryName(xDestination)).Name;
                 CreateDirectory(xDestination);
                 client.DownloadFileAsync(new Uri(xSource), xDestination);
             }

@@ -20,15 +20,15 @@ namespace telroTia
 
         public static void CloneObject(object xSource, object xDestination)
         {
-            var x1 = xSource.GetType().GetProperties().Where(p => p.CanRead && p.CanWrite).ToList();
-            var x2 = xDestination.GetType();
-            foreach (PropertyInfo x3 in x1)
+            var xProperties = xSource.GetType().GetProperties().Where(p => p.CanRead && p.CanWrite).ToList();
+            var xDestinationType = xDestination.GetType();
+            foreach (PropertyInfo xProperty in xProperties)
             {
-                var x4 = x3.GetValue(xSource, null);
-                PropertyInfo prop = x2.GetProperty(x3.Name);
+                var xValue = xProperty.GetValue(xSource, null);
+                PropertyInfo prop = xDestinationType.GetProperty(xProperty.Name);
                 if (prop != null && prop.CanWrite)
                 {
-                    prop.SetValue(xDestination, x4, null);
+                    prop.SetValue(xDestination, xValue, null);
                 }
             }
         }

@@ -49,8 +49,7 @@ namespace telroTia
         {
             double xNumber;
             double.TryParse(xValue?.ToString() ?? "", out xNumber);
-            T xSubValue = (T)Convert.ChangeType(xNumber, typeof(T));
-            return (xSubValue);
+            return (T)Convert.ChangeType(xNumber, typeof(T));
         }
     }
 }

@@ -36,20 +36,20 @@ namespace telroTia
 
         public static string[] Split(string xValue, int xCharacterSize)
         {
-            string[] z1 = new string[] { };
+            string[] xParts = new string[] { };
             do
             {
                 if (xValue.Length < xCharacterSize)
                 {
                     xCharacterSize = xValue.Length;
                 }
-                string y1 = xValue.Substring(0, xCharacterSize);
-                Array.Resize(ref z1, z1.Length + 1);
-                z1[z1.Length - 1] = y1;
+                string xPart = xValue.Substring(0, xCharacterSize);
+                Array.Resize(ref xParts, xParts.Length + 1);
+                xParts[xParts.Length - 1] = xPart;
 
                 xValue = xValue.Substring(xCharacterSize, xValue.Length - xCharacterSize);
             } while (xValue != "");
-            return z1;
+            return xParts;
         }
 
         public static string Join(string[] xValue)
