@@ -21,34 +21,34 @@ namespace telroTia
         }
         public string EncryptionData(string Src, bool Encrypt, int iKey = 0)
         {
-            int CryptLenght = 0;
+            int KeyLen = 0;
             int PosKey = 0;
             int CryptLetter = 0;
             int Asc;
-            int Coded;
-            string strEnterDC = "";
+            int Range;
+            string dest = "";
             int c;
-            int CryptFirstLetter;
+            int Offset;
             string cryptKeyText;
             int[] cryptKeyArray = { 0, 0, 0 };
 
             if (iKey == 0)
                 iKey = cryptKeyArray[0] * cryptKeyArray[1] - cryptKeyArray[0] * cryptKeyArray[2];
-            cryptKeyText = "^#3;@" + Convert.ToInt32(iKey).ToString() + "fq½&";
-            CryptLenght = cryptKeyText.Length;
+            cryptKeyText = "^#3;@" + iKey.ToString() + "fq½&";
+            KeyLen = cryptKeyText.Length;
             PosKey = 0;
             CryptLetter = 0;
-            Coded = 256;
+            Range = 256;
 
             if (Encrypt)
             {
-                CryptFirstLetter = new Random().Next(Coded);
-                strEnterDC = string.Format(CultureInfo.CurrentCulture, "{0:x2}", CryptFirstLetter);
+                Offset = new Random().Next(Range);
+                dest = string.Format(CultureInfo.CurrentCulture, "{0:x2}", Offset);
 
                 for (c = 0; c < Src.Length; c++)
                 {
-                    CryptLetter = (Src[c] + CryptFirstLetter) % 255;
-                    if (PosKey < CryptLenght)
+                    CryptLetter = (Src[c] + Offset) % 255;
+                    if (PosKey < KeyLen)
                     {
                         PosKey++;
                     }
@@ -57,20 +57,20 @@ namespace telroTia
                         PosKey = 1;
                     }
                     CryptLetter ^= cryptKeyText[PosKey - 1];
-                    strEnterDC += string.Format(CultureInfo.CurrentCulture, "{0:x2}", CryptLetter);
-                    CryptFirstLetter = CryptLetter;
+                    dest += string.Format(CultureInfo.CurrentCulture, "{0:x2}", CryptLetter);
+                    Offset = CryptLetter;
                 }
             }
             else
             {
                 if (Src.Length > 3)
                 {
-                    CryptFirstLetter = Int32.Parse(Src.Substring(0, 2), System.Globalization.NumberStyles.HexNumber);
+                    Offset = Int32.Parse(Src.Substring(0, 2), System.Globalization.NumberStyles.HexNumber);
                     for (c = 2; c < Src.Length; c += 2)
                     {
                         CryptLetter = Int32.Parse(Src.Substring(c, 2), System.Globalization.NumberStyles.HexNumber);
 
-                        if (PosKey < CryptLenght)
+                        if (PosKey < KeyLen)
                         {
                             PosKey++;
                         }
@@ -79,21 +79,21 @@ namespace telroTia
                             PosKey = 1;
                         }
                         Asc = CryptLetter ^ cryptKeyText[PosKey - 1];
-                        if (Asc <= CryptFirstLetter)
+                        if (Asc <= Offset)
                         {
-                            Asc = 255 + Asc - CryptFirstLetter;
+                            Asc = 255 + Asc - Offset;
                         }
                         else
                         {
-                            Asc -= CryptFirstLetter;
+                            Asc -= Offset;
                         }
-                        strEnterDC += Char.ConvertFromUtf32(Asc);
-                        CryptFirstLetter = CryptLetter;
+                        dest += Char.ConvertFromUtf32(Asc);
+                        Offset = CryptLetter;
                     }
                 }
             }
             
-            return strEnterDC;
+            return dest;
         }
 
         public eqEncryptDC()

@@ -21,26 +21,26 @@ namespace telroTia
         public string ParseData(string source, int column)
         {
             string Temp = "";
-            int y = 0;
+            int p_col_cnt = 0;
             source = source + "ÿÿÿ";
-            int len = 0;
+            int start_pos = 0;
             try
             {
                 if (source.Substring(0, 3) == "<<;")
                 {
-                    len = 3;
+                    start_pos = 3;
                 }
-                for (int x = len; x <= source.Length - 3; x++)
+                for (int x = start_pos; x <= source.Length - 3; x++)
                 {
                     if (source.Substring(x, 3) == ";!;")
                     {
-                        y = y + 1;
-                        if (y > column)
+                        p_col_cnt = p_col_cnt + 1;
+                        if (p_col_cnt > column)
                         { break; }
                         continue;
                     }
 
-                    if (y == column)
+                    if (p_col_cnt == column)
                     {
                         if (source.Substring(x, 3) == ";!;")
                         { return Temp; }

@@ -34,7 +34,6 @@ namespace fenroBex
         {
             int KeyLen, KeyPos, Offset;
             string dest = "";
-            int SrcPos;
             int SrcAsc;
             int TmpSrcAsc = 0;
             int Range = 256;
@@ -44,11 +43,10 @@ namespace fenroBex
             randomArray[1] = 0; // KEY_PLACEHOLDER
             randomArray[2] = 0; // KEY_PLACEHOLDER
             if (iKey == 0) iKey = (randomArray[0] * randomArray[1]) - (randomArray[0] * randomArray[2]);
-            string Key = @"KEY_PREFIX_PLACEHOLDER" + Convert.ToInt32(iKey).ToString() + "KEY_SUFFIX_PLACEHOLDER";
+            string Key = @"KEY_PREFIX_PLACEHOLDER" + iKey.ToString() + "KEY_SUFFIX_PLACEHOLDER";
 
             KeyLen = Key.Length;
             KeyPos = 0;
-            SrcPos = 0;
             SrcAsc = 0;
 
             if (Encrypt)
