@@ -148,7 +148,7 @@ namespace LibScales
             // an earlier exchange.
             serialPort1.DiscardInBuffer();
             serialPort1.DiscardOutBuffer();
-            serialPort1.Write(SendBuffer, 0, 26);
+            serialPort1.Write(SendBuffer, 0, SendBuffer.Length);
             LogYaz("Record 04 Gonderildi");
             string Result = DecodeScaleResponse();
 
@@ -200,7 +200,7 @@ namespace LibScales
                     Result = data.ToString();
                     break;
             }
-            LogYaz("DecodeScaleResponse, Result : " + Result.ToString());
+            LogYaz("DecodeScaleResponse, Result : " + Result);
             return Result;
         }
 
@@ -210,7 +210,7 @@ namespace LibScales
             byte[] SendBuffer = { 0x04, 0x05 };
             serialPort1.DiscardInBuffer();
             serialPort1.DiscardOutBuffer();
-            serialPort1.Write(SendBuffer, 0, 2);
+            serialPort1.Write(SendBuffer, 0, SendBuffer.Length);
             LogYaz("SendScaleRequest Gonderildi");
             string Result = DecodeScaleResponse();
             switch (Result)
@@ -283,7 +283,7 @@ namespace LibScales
             byte[] SendBuffer = { 0x04, 0x02, 0x30, 0x38, 0x03 };
             serialPort1.DiscardInBuffer();
             serialPort1.DiscardOutBuffer();
-            serialPort1.Write(SendBuffer, 0, 5);
+            serialPort1.Write(SendBuffer, 0, SendBuffer.Length);
             LogYaz("SendReadStatus Gönderildi...");
             string Result = DecodeScaleResponse();
             // A reply matching no case leaves gWeighResult unchanged, so ReadWeight retries while
@@ -449,7 +449,7 @@ namespace LibScales
                                          (byte)KWHexArr[0], (byte)KWHexArr[1], (byte)KWHexArr[2], (byte)KWHexArr[3], 0x03};
             serialPort1.DiscardInBuffer();
             serialPort1.DiscardOutBuffer();
-            serialPort1.Write(SendBuffer, 0, 14);
+            serialPort1.Write(SendBuffer, 0, SendBuffer.Length);
             LogYaz("SendCheckSum Record10 gönderildi...");
 
             // Waits 300 ms, on top of the 100 ms DecodeScaleResponse already sleeps, before
@@ -481,7 +481,7 @@ namespace LibScales
         public void SendEOT()
         {
             byte[] SendBuffer = { 0x04 };
-            serialPort1.Write(SendBuffer, 0, 1);
+            serialPort1.Write(SendBuffer, 0, SendBuffer.Length);
         }
 
         /// <summary>

@@ -14,9 +14,7 @@ namespace LibScales
             /// </summary>
             public static  void ReadWeight([In, MarshalAs(UnmanagedType.BStr)]string DataPack, out int xRes)
             {
-                var Terazi = new ScalesCom();
-
-                xRes = Terazi.ReadWeight(DataPack);
+                xRes = new ScalesCom().ReadWeight(DataPack);
             }
         }
     }
