@@ -93,18 +93,18 @@ namespace eqSellerClient
 
         internal static bool Restart()
         {
-            var e = false;
+            var started = false;
 
             if (System.IO.File.Exists(UpdateFileName))
             {
-                e = true;
+                started = true;
                 var updateProcess = new Process();
                 updateProcess.StartInfo.FileName = UpdateFileName;
                 updateProcess.StartInfo.Arguments = eqGeneralWin.ApplicationExeName;
                 updateProcess.Start();
             }
 
-            return e;
+            return started;
         }
 
         protected override void SetLanguage()
